@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace WpfApplication28 {
+	public partial class App : Application{
+	}
+}
