@@ -5,7 +5,7 @@ using Telerik.Windows.Controls.GridView;
 
 namespace WpfApplication28
 {
-    public class MyButtonColumn : GridViewColumn
+    public class MyButtonColumn : Telerik.Windows.Controls.GridViewColumn
     {
         /// <summary>
         /// Builds a new panel with two buttons for every cell the grid asks for.
