@@ -18,8 +18,8 @@ namespace WpfApplication28 {
 
 		void testGrid_CurrentCellChanged(object sender, GridViewCurrentCellChangedEventArgs e) {
 			Action action = delegate() {
-				// Cells without a RadButton are left alone.
-				if (e.NewCell.ChildrenOfType<RadButton>().Count() > 0) {
+				// No cell, or a cell without a RadButton, is left alone.
+				if (e.NewCell != null && e.NewCell.ChildrenOfType<RadButton>().Count() > 0) {
 					e.NewCell.ChildrenOfType<RadButton>().First().Focus();
 				}
 			};
