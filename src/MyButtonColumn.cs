@@ -16,7 +16,6 @@ namespace WpfApplication28
             stackPanel.Orientation = Orientation.Horizontal;
 
             RadButton button = new RadButton();
-            button = new RadButton();
             button.Content = "Button1";
             // Each button holds a handler referencing this column, keeping the column alive while
             // the cell exists.
@@ -24,7 +23,6 @@ namespace WpfApplication28
             stackPanel.Children.Add(button);
 
             RadButton button2 = new RadButton();
-            button2 = new RadButton();
             button2.Content = "Button2";
             button2.Click += new RoutedEventHandler(button_Click);
             stackPanel.Children.Add(button2);
